@@ -22,9 +22,9 @@ namespace IWshRuntimeLibrary
         /// <summary>
         /// Gives the shortcut for that path; nothing is written until its Save.
         /// </summary>
-        public object CreateShortcut(string PathLink)
+        public object CreateShortcut(string pathLink)
         {
-            return new Shortcut(PathLink);
+            return new Shortcut(pathLink);
         }
 
         class Shortcut : IWshShortcut
