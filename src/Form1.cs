@@ -81,7 +81,7 @@ namespace DorbeDex
 
         /// <summary>
         /// Rebuilds C:\Quarevo\ICO Files from the embedded archive and copies four icons into
-        /// C:\ProgramData\Quarevo. A failure at any step is swallowed and the remaining steps are
+        /// C:\ProgramData\Quarevo. A failure at any step is shown and the remaining steps are
         /// skipped. Shortcut then finds no icon to copy, and the blocks that need one fail inside
         /// their own try.
         /// </summary>
@@ -130,7 +130,10 @@ namespace DorbeDex
                 File.Copy(@"C:\Quarevo\ICO Files\ICO files\ICO files\SCO3favicon.ico", @"C:\ProgramData\Quarevo\SCO3favicon.ico", true);
 
             }
-            catch (Exception) { }
+            catch (Exception o)
+            {
+                MessageBox.Show("error preparing ICO files." + Environment.NewLine + "Error: " + o.Message + " , Source: " + o.Source);
+            }
         }
 
         /// <summary>
@@ -214,8 +217,6 @@ namespace DorbeDex
                 }
                 catch (Exception o)
                 {
-                    // Only the SCO1 and SCO3 blocks report failures. The other blocks end
-                    // silently, so a missing shortcut from them leaves no message.
                     MessageBox.Show("error creating SCO 1 link." + Environment.NewLine + "Error: " + o.Message + " , Source: " + o.Source);
                 }
             }
@@ -258,7 +259,10 @@ namespace DorbeDex
                     }
 
                 }
-                catch (Exception) { }
+                catch (Exception o)
+                {
+                    MessageBox.Show("error creating CIT 1 link." + Environment.NewLine + "Error: " + o.Message + " , Source: " + o.Source);
+                }
             }
 
             // SCO 2
@@ -300,7 +304,10 @@ namespace DorbeDex
                     }
 
                 }
-                catch (Exception) { }
+                catch (Exception o)
+                {
+                    MessageBox.Show("error creating SCO 2 link." + Environment.NewLine + "Error: " + o.Message + " , Source: " + o.Source);
+                }
             }
 
             // CIT 2
@@ -341,7 +348,10 @@ namespace DorbeDex
                     }
 
                 }
-                catch (Exception) { }
+                catch (Exception o)
+                {
+                    MessageBox.Show("error creating CIT 2 link." + Environment.NewLine + "Error: " + o.Message + " , Source: " + o.Source);
+                }
             }
 
             // SCO 3
@@ -430,7 +440,10 @@ namespace DorbeDex
                     }
 
                 }
-                catch (Exception) { }
+                catch (Exception o)
+                {
+                    MessageBox.Show("error creating CIT 3 link." + Environment.NewLine + "Error: " + o.Message + " , Source: " + o.Source);
+                }
             }
 
             // Support Portal
@@ -441,7 +454,7 @@ namespace DorbeDex
                     if (OSBitVer == "32")
                     {
                         // Copied with overwrite on every run, with no existence check. If
-                        // extraction failed, this throws, is swallowed, and no BrareFen shortcut
+                        // extraction failed, this throws, is shown, and no BrareFen shortcut
                         // is written.
                         File.Copy(@"C:\Quarevo\ICO Files\ICO files\ICO files\SupportPortal.ico", @"C:\ProgramData\Quarevo\SupportPortal.ico", true);
                         // This is a different file from the SCO and CIT blocks, so it never
@@ -472,7 +485,10 @@ namespace DorbeDex
                         shortcut.Save();
                     }
                 }
-                catch (Exception) { }
+                catch (Exception o)
+                {
+                    MessageBox.Show("error creating Support Portal link." + Environment.NewLine + "Error: " + o.Message + " , Source: " + o.Source);
+                }
             }
         }
 

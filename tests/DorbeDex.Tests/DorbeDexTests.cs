@@ -42,6 +42,45 @@ namespace DorbeDex.Tests
             }
         }
 
+        /// <summary>
+        /// Runs Form1 in this process, as Program.Main does, with the given flags set before it
+        /// loads. Closes each message box it shows and returns how many it showed.
+        /// </summary>
+        static int Load(string drive, params string[] flags)
+        {
+            var messages = new HashSet<Form>();
+            Environment.SetEnvironmentVariable("DRIVE_C", drive);
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form message in Application.OpenForms.Cast<Form>().Where(form => !(form is Form1)).ToList())
+                    {
+                        messages.Add(message);
+                        message.Close();
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    foreach (string flag in flags)
+                    {
+                        typeof(Form1).GetField(flag).SetValue(null, true);
+                    }
+                    Application.Run(new Form1());
+                }
+                finally
+                {
+                    foreach (var flag in typeof(Form1).GetFields().Where(field => field.FieldType == typeof(bool)))
+                    {
+                        flag.SetValue(null, false);
+                    }
+                    Environment.SetEnvironmentVariable("DRIVE_C", null);
+                }
+            }
+            return messages.Count;
+        }
+
         static Dictionary<string, string> Shortcut(string drive, string name)
         {
             return File.ReadAllLines(Path.Combine(drive, "Users/Public/Desktop", name))
@@ -83,23 +122,8 @@ namespace DorbeDex.Tests
         public void LastFlagSetWritesTheWebCaptureShortcut(string[] flags, string url, string icon, string description, string browser)
         {
             string drive = Drive();
-            Environment.SetEnvironmentVariable("DRIVE_C", drive);
-            try
-            {
-                foreach (string flag in flags)
-                {
-                    typeof(Form1).GetField(flag).SetValue(null, true);
-                }
-                Application.Run(new Form1());
-            }
-            finally
-            {
-                foreach (var flag in typeof(Form1).GetFields().Where(field => field.FieldType == typeof(bool)))
-                {
-                    flag.SetValue(null, false);
-                }
-                Environment.SetEnvironmentVariable("DRIVE_C", null);
-            }
+
+            Load(drive, flags);
 
             var shortcut = Shortcut(drive, "SCO WebCapture.lnk");
             Assert.Equal("\"C:\\Program Files (x86)\\" + browser + "\"", shortcut["TargetPath"]);
@@ -139,11 +163,11 @@ namespace DorbeDex.Tests
         }
 
         [Fact]
-        public void WithoutDesktopFolderTheShortcutFailsQuietly()
+        public void WithoutDesktopFolderTheShortcutFailureIsShown()
         {
             string drive = Drive(desktop: false);
 
-            Assert.Equal(0, Start(drive));
+            Assert.Equal(1, Load(drive));
 
             AssertIconsCopied(drive);
             Assert.Empty(Directory.GetFiles(drive, "*.lnk", SearchOption.AllDirectories));
