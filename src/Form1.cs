@@ -185,7 +185,7 @@ namespace DorbeDex
                         // Shortcuts on the public desktop show up for every user of the machine.
                         // Writing there usually needs administrator rights, otherwise Save throws.
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco1-prod.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco1-prod.example/WebCaptureWeb/");
                         // The path keeps its own quotes, so the space in "Program Files" does not
                         // split the target when the shortcut is resolved.
                         string app1 = "\"C:\\Program Files\\Microsoft\\Edge\\Application\\msedge.exe\"";
@@ -196,21 +196,21 @@ namespace DorbeDex
                         shortcut.Description = "SCO WebCapture 1";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCOiefavico.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
 
                     }
                     if (OSBitVer == "64")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco1-prod.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco1-prod.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files (x86)\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 1";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCOiefavico.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
 
@@ -234,27 +234,27 @@ namespace DorbeDex
                     if (OSBitVer == "32")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco1-test.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco1-test.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 1 CIT";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCOiefavico.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
                     if (OSBitVer == "64")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco1-test.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco1-test.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files (x86)\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 1 CIT";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCOiefavico.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
 
@@ -278,28 +278,28 @@ namespace DorbeDex
                     if (OSBitVer == "32")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco2-prod.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco2-prod.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 2";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO2favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
 
                     }
                     if (OSBitVer == "64")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco2-prod.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco2-prod.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files (x86)\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 2";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO2favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
 
@@ -323,27 +323,27 @@ namespace DorbeDex
                     if (OSBitVer == "32")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco2-test.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco2-test.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 2 CIT";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO2favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
                     if (OSBitVer == "64")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco2-test.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco2-test.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files (x86)\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 2 CIT";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO2favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
 
@@ -367,28 +367,28 @@ namespace DorbeDex
                     if (OSBitVer == "32")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco3-prod.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco3-prod.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 3";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO3favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
 
                     }
                     if (OSBitVer == "64")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco3-prod.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco3-prod.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files (x86)\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 3";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO3favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
 
@@ -413,7 +413,7 @@ namespace DorbeDex
                     if (OSBitVer == "32")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco3-test.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco3-test.example/WebCaptureWeb/");
                         // Unlike the other blocks, this one targets Internet Explorer rather than
                         // Edge, in both bitness branches.
                         string app1 = "\"C:\\Program Files\\Internet Explorer\\iexplore.exe\"";
@@ -422,20 +422,20 @@ namespace DorbeDex
                         shortcut.Description = "SCO WebCapture 3 CIT";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO3favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
                     if (OSBitVer == "64")
                     {
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "SCO WebCapture.lnk");
-                        Uri shortcut1 = new Uri("https://sco3-test.example/WebCaptureWeb/");
+                        Uri url1 = new Uri("https://sco3-test.example/WebCaptureWeb/");
                         string app1 = "\"C:\\Program Files (x86)\\Internet Explorer\\iexplore.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "SCO WebCapture 3 CIT";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SCO3favicon.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
 
@@ -460,28 +460,28 @@ namespace DorbeDex
                         // This is a different file from the SCO and CIT blocks, so it never
                         // overwrites SCO WebCapture.lnk and is never overwritten by them.
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "BrareFen.lnk");
-                        Uri shortcut1 = new Uri("https://support-portal.example/");
+                        Uri url1 = new Uri("https://support-portal.example/");
                         string app1 = "\"C:\\Program Files\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "BrareFen";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SupportPortal.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
                     if (OSBitVer == "64")
                     {
                         File.Copy(@"C:\Quarevo\ICO Files\ICO files\ICO files\SupportPortal.ico", @"C:\ProgramData\Quarevo\SupportPortal.ico", true);
                         string shortcutLocation1 = Path.Combine(@"C:\Users\Public\Desktop\", "BrareFen.lnk");
-                        Uri shortcut1 = new Uri("https://support-portal.example/");
+                        Uri url1 = new Uri("https://support-portal.example/");
                         string app1 = "\"C:\\Program Files (x86)\\Microsoft\\Edge\\Application\\msedge.exe\"";
                         WshShell wsh = new WshShell();
                         IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)wsh.CreateShortcut(shortcutLocation1);
                         shortcut.Description = "BrareFen";
                         shortcut.IconLocation = @"C:\ProgramData\Quarevo\SupportPortal.ico";
                         shortcut.TargetPath = app1;
-                        shortcut.Arguments = shortcut1.ToString();
+                        shortcut.Arguments = url1.ToString();
                         shortcut.Save();
                     }
                 }
